@@ -3,6 +3,8 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Xml.Serialization;
 
+[assembly: System.Data.Mapping.EntityViewGenerationAttribute(typeof(Edm_EntityMappingGeneratedViews.ViewsForBaseEntitySets6D1CFEC2470BA20A1A64DE590640809295304AE3606A0F19A162FB54E3C7C98A))]
+
 namespace Edm_EntityMappingGeneratedViews
 {
     /// <summary>
@@ -10,6 +12,44 @@ namespace Edm_EntityMappingGeneratedViews
     /// </summary>
     public sealed partial class ViewsForBaseEntitySets6D1CFEC2470BA20A1A64DE590640809295304AE3606A0F19A162FB54E3C7C98A : System.Data.Mapping.EntityViewContainer
     {
+        public ViewsForBaseEntitySets6D1CFEC2470BA20A1A64DE590640809295304AE3606A0F19A162FB54E3C7C98A()
+        {
+            this.EdmEntityContainerName = "IPointEntities";
+            this.StoreEntityContainerName = "IPointModelStoreContainer";
+            this.HashOverMappingClosure = "83e3ce5400f4d96f7ebfdba73863a51a02f4851ef7e9f398196a2aa96b5c3e1b";
+            this.HashOverAllExtentViews = "97bce7b1fb5cce64252d34cc92bc64707e35f50bdfde2ceb69a60d42ffcbdc75";
+            this.ViewCount = 6;
+        }
+        
+        protected override System.Collections.Generic.KeyValuePair<string, string> GetViewAt(int index)
+        {
+            if ((index == 0))
+            {
+                return GetView286();
+            }
+            if ((index == 1))
+            {
+                return GetView287();
+            }
+            if ((index == 2))
+            {
+                return GetView288();
+            }
+            if ((index == 3))
+            {
+                return GetView289();
+            }
+            if ((index == 4))
+            {
+                return GetView290();
+            }
+            if ((index == 5))
+            {
+                return GetView291();
+            }
+            throw new System.IndexOutOfRangeException();
+        }
+        
         private System.Collections.Generic.KeyValuePair<string, string> GetView286()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
