@@ -25,32 +25,32 @@ namespace Edm_EntityMappingGeneratedViews
         {
             if ((index == 0))
             {
-                return GetView286();
+                return GetView0();
             }
             if ((index == 1))
             {
-                return GetView287();
+                return GetView1();
             }
             if ((index == 2))
             {
-                return GetView288();
+                return GetView2();
             }
             if ((index == 3))
             {
-                return GetView289();
+                return GetView3();
             }
             if ((index == 4))
             {
-                return GetView290();
+                return GetView4();
             }
             if ((index == 5))
             {
-                return GetView291();
+                return GetView5();
             }
             throw new System.IndexOutOfRangeException();
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView286()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView0()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DepositoSet",
@@ -86,7 +86,7 @@ namespace Edm_EntityMappingGeneratedViews
             );
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView287()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView1()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DepositoEstanteSet",
@@ -117,7 +117,7 @@ namespace Edm_EntityMappingGeneratedViews
             );
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView288()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView2()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DepositoEstanteriaSet",
@@ -149,7 +149,7 @@ namespace Edm_EntityMappingGeneratedViews
             );
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView289()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView3()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DepositoPasilloSet",
@@ -181,7 +181,7 @@ namespace Edm_EntityMappingGeneratedViews
             );
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView290()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView4()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DepositoUbicacionSet",
@@ -214,7 +214,7 @@ namespace Edm_EntityMappingGeneratedViews
             );
         }
         
-        private System.Collections.Generic.KeyValuePair<string, string> GetView291()
+        private System.Collections.Generic.KeyValuePair<string, string> GetView5()
         {
             return new System.Collections.Generic.KeyValuePair<string, string>(
                 "IPointEntities.DireccionSet",
